@@ -1,0 +1,95 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+public class GameController66 : MonoBehaviour
+{
+	public GameObject tank;
+	public GameObject[] txtBox;
+	public GameObject right,wrong;
+	string S1, S2, S3;
+	public Text ScoreCount;
+	public static bool scoreincrease;
+	public GameObject puasepanel;
+
+	void Start()
+	{
+		// j is static and survives scene loads, so it restarts at zero here.
+		BulletScript66.j = 0;
+		right.SetActive (false);
+		wrong.SetActive (false);
+		// Compare and pause stop time, and a scene load does not undo that.
+		Time.timeScale = 1f;
+	}
+
+	void Update ()
+	{
+		if (BulletScript66.j == 3 && scoreincrease == true ) {
+			
+			Compare ();
+		}
+
+	}
+	public void Compare()
+	{
+
+		if (txtBox [0].gameObject.GetComponent<Text> ().text=="I" && txtBox [1].gameObject.GetComponent<Text> ().text=="G" && txtBox [2].gameObject.GetComponent<Text> ().text=="O") 
+		{
+			
+			ScoreManagerKeeper.score += 3300;
+            ScoreCount.text = ScoreManagerKeeper.score.ToString("F0");
+            // Stored before the extra 50: from 0, 3300 is saved and 3350 shown.
+            PlayerPrefs.SetFloat("highscore", ScoreManagerKeeper.score);
+            ScoreManagerKeeper.score += 50;
+            ScoreCount.text = ScoreManagerKeeper.score.ToString("F0");
+            tank.SetActive(false);
+			right.SetActive (true);
+			Time.timeScale = 0f;
+			scoreincrease = false;
+            Advertisements.Instance.ShowInterstitial();
+
+		}
+		else 
+		{
+			scoreincrease = false;
+			wrong.SetActive (true);
+			Time.timeScale = 0f;
+			tank.SetActive(false);
+		}
+		}
+
+
+	public void restart()
+	{
+		SceneManager.LoadScene ("AnimalFIre66");
+
+	}
+
+
+	public void next()
+	{
+		// Build index, so this follows the scene order in the build settings.
+		SceneManager.LoadScene (67);
+
+	}
+	public void mainmenue()
+	{
+
+		SceneManager.LoadScene ("Mainmenue");
+	}
+	public void pause()
+	{
+		Time.timeScale = 0f;
+		puasepanel.SetActive(true);
+		tank.SetActive(false);
+
+	}
+	public void resume()
+	{
+		Time.timeScale = 1f;
+		puasepanel.SetActive(false);
+		tank.SetActive(true);
+
+
+	}
+}

@@ -1,0 +1,95 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+public class GameController69 : MonoBehaviour
+{
+	public GameObject tank;
+	public GameObject[] txtBox;
+	public GameObject right,wrong;
+	string S1, S2, S3;
+	public Text ScoreCount;
+	public static bool scoreincrease;
+	public GameObject puasepanel;
+
+	void Start()
+	{
+		// j is static and survives scene loads, so it restarts at zero here.
+		BulletScript69.j = 0;
+		right.SetActive (false);
+		wrong.SetActive (false);
+		// Compare and pause stop time, and a scene load does not undo that.
+		Time.timeScale = 1f;
+	}
+
+	void Update ()
+	{
+		if (BulletScript69.j == 3 && scoreincrease == true) {
+
+			Compare ();
+		}
+
+	}
+	public void Compare()
+	{
+
+		if (txtBox [0].gameObject.GetComponent<Text> ().text=="A" && txtBox [1].gameObject.GetComponent<Text> ().text=="C" && txtBox [2].gameObject.GetComponent<Text> ().text=="O") 
+	{
+
+            ScoreManagerKeeper.score += 3450;
+            ScoreCount.text = ScoreManagerKeeper.score.ToString("F0");
+            // Stored before the extra 50: from 0, 3450 is saved and 3500 shown.
+            PlayerPrefs.SetFloat("highscore", ScoreManagerKeeper.score);
+            ScoreManagerKeeper.score += 50;
+            ScoreCount.text = ScoreManagerKeeper.score.ToString("F0");
+            tank.SetActive(false);
+            right.SetActive (true);
+			Time.timeScale = 0f;
+			// Update keeps running at time scale 0; clearing this stops a second award.
+			scoreincrease = false;
+            Advertisements.Instance.ShowInterstitial();
+
+        }
+		else 
+		{
+			wrong.SetActive (true);
+			Time.timeScale = 0f;
+			tank.SetActive(false);
+		}
+		}
+
+
+	public void restart()
+	{
+		SceneManager.LoadScene ("AnimalFIre69");
+
+	}
+
+
+	public void next()
+	{
+		
+		SceneManager.LoadScene (70);
+
+	}
+	public void mainmenue()
+	{
+
+		SceneManager.LoadScene ("Mainmenue");
+	}
+	public void pause()
+	{
+		Time.timeScale = 0f;
+		puasepanel.SetActive(true);
+		tank.SetActive(false);
+
+	}
+	public void resume()
+	{
+		Time.timeScale = 1f;
+		puasepanel.SetActive(false);
+		tank.SetActive(true);
+
+
+	}
+}

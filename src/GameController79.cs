@@ -1,0 +1,89 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+/// <summary>
+/// One level: checks four letter boxes after four shots, then handles pause, resume and scene
+/// changes.
+/// </summary>
+public class GameController79 : MonoBehaviour {
+    public GameObject tank;
+    public GameObject[] txtBox;
+    public GameObject right;
+    public GameObject wrong;
+    private string S1;
+    private string S2;
+    private string S3;
+    public Text ScoreCount;
+    public static bool scoreincrease;
+    public GameObject puasepanel;
+    // Use this for initialization
+    void Start () {
+        BulletScript79.j = 0;
+        right.SetActive(false);
+        wrong.SetActive(false);
+        // Time scale survives scene loads, so a level left at 0 would otherwise start frozen.
+        Time.timeScale = 1;
+    }
+
+    // Update is called once per frame
+    void Update () {
+		// Both branches clear scoreincrease, so Compare runs at most once until it is set again.
+		if (BulletScript79.j == 4 && scoreincrease == true)
+        {
+            Compare();
+        }
+	}
+
+    public void Compare()
+    {
+        if (txtBox[0].gameObject.GetComponent<Text>().text == "I" && txtBox[1].gameObject.GetComponent<Text>().text == "U" && txtBox[2].gameObject.GetComponent<Text>().text == "A" && txtBox[3].gameObject.GetComponent<Text>().text == "A")
+        {
+            ScoreManagerKeeper.score += 3950f;
+            ScoreCount.text = ScoreManagerKeeper.score.ToString("F0");
+            // Saved before the extra 50: starting from 1000, 4950 is stored and 5000 shown.
+            PlayerPrefs.SetFloat("highscore", ScoreManagerKeeper.score);
+
+            ScoreManagerKeeper.score += 50f;
+            ScoreCount.text = ScoreManagerKeeper.score.ToString("F0");
+
+            tank.SetActive(false);
+            right.SetActive(true);
+            Time.timeScale = 0;
+            scoreincrease = false;
+            Advertisements.Instance.ShowInterstitial();
+        }
+
+        else
+        {
+            scoreincrease = false;
+            wrong.SetActive(true);
+            Time.timeScale = 0;
+            tank.SetActive(false);
+        }
+    }
+    public void restart()
+    {
+        SceneManager.LoadScene("AnimalFIre79");
+    }
+    public void next()
+    {
+        // Loads by build index, not by name, so this depends on the build order.
+        SceneManager.LoadScene(80);
+    }
+    public void mainmenue()
+    {
+        SceneManager.LoadScene("Mainmenue");
+    }
+    public void pause()
+    {
+        Time.timeScale = 0;
+        puasepanel.SetActive(true);
+        tank.SetActive(false);
+    }
+    public void resume()
+    {
+        Time.timeScale = 1;
+        puasepanel.SetActive(false);
+        tank.SetActive(true);
+    }
+}

@@ -1,0 +1,96 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using GoogleMobileAds.Api;
+
+public class GameController96 : MonoBehaviour
+{
+
+    public GameObject tank;
+    public GameObject[] txtBox;
+    public GameObject right;
+    public GameObject wrong;
+
+    string S1;
+    string S2;
+    string S3;
+    public Text ScoreCount;
+    public static bool scoreincrease;
+    public GameObject puasepanel;
+    // Use this for initialization
+    void Start()
+    {
+        // j is static and keeps its value across scene loads, so it is reset here so the level
+        // starts with no letters fired.
+        BulletScript96.j = 0;
+        right.SetActive(false);
+        wrong.SetActive(false);
+        // timeScale survives scene loads; this undoes the freeze left by the previous level's
+        // panel.
+        Time.timeScale = 1;
+    }
+
+    void Update()
+    {
+        if (BulletScript96.j == 4 && scoreincrease)
+        {
+            Compare();
+        }
+    }
+    public void Compare()
+    {
+        if (txtBox[0].gameObject.GetComponent<Text>().text == "A" && txtBox[1].gameObject.GetComponent<Text>().text == "L" && txtBox[2].gameObject.GetComponent<Text>().text == "R" && txtBox[3].gameObject.GetComponent<Text>().text == "U")
+        {
+
+            ScoreManagerKeeper.score = ScoreManagerKeeper.score + 4700;
+            ScoreCount.text = ScoreManagerKeeper.score.ToString("F0");
+            // Saved before the 50 bonus: from 1000, this stores 5700 and then shows 5750.
+            PlayerPrefs.SetFloat("highscore", ScoreManagerKeeper.score);
+
+
+            ScoreManagerKeeper.score = ScoreManagerKeeper.score + 50;
+            ScoreCount.text = ScoreManagerKeeper.score.ToString("F0");
+            tank.SetActive(false);
+            right.SetActive(true);
+            Time.timeScale = 0;
+            scoreincrease = false;
+            Advertisements.Instance.ShowInterstitial();
+        }
+
+        else
+        {
+            // Clearing the flag on failure too keeps Update from calling Compare again while the
+            // panel is shown.
+            scoreincrease = false;
+            wrong.SetActive(true);
+            Time.timeScale = 0;
+            tank.SetActive(false);
+        }
+
+    }
+
+    public void restart()
+    {
+        SceneManager.LoadScene("AnimalFIre96");
+    }
+    public void next()
+    {
+        SceneManager.LoadScene(97);
+    }
+    public void mainmenue()
+    {
+        SceneManager.LoadScene("Mainmenue");
+    }
+    public void pause()
+    {
+        Time.timeScale = 0;
+        puasepanel.SetActive(true);
+        tank.SetActive(false);
+    }
+    public void resume()
+    {
+        Time.timeScale = 1;
+        puasepanel.SetActive(false);
+        tank.SetActive(true);
+    }
+}
