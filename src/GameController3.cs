@@ -80,6 +80,7 @@ public class GameController3 : MonoBehaviour
     }
     public void mainmenue()
     {
+        SceneManager.LoadScene("Mainmenue");
     }
     public void pause()
     {

@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Sits on the shot: the letter it hits lands in the next empty box of GameController30.
+/// </summary>
+public class BulletScript30 : MonoBehaviour {
+
+	public static int j;
+
+	void OnTriggerEnter2D (Collider2D col) {
+		GameController30 controller = FindObjectOfType<GameController30> ();
+		if (col.gameObject.GetComponent<Text> () != null && j < controller.txtBox.Length) {
+			controller.txtBox [j].GetComponent<Text> ().text = col.gameObject.GetComponent<Text> ().text;
+			j++;
+			GameController30.scoreincrease = true;
+		}
+	}
+}

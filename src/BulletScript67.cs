@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Sits on the shot: the letter it hits lands in the next empty box of GameController67.
+/// </summary>
+public class BulletScript67 : MonoBehaviour {
+
+	public static int j;
+
+	void OnTriggerEnter2D (Collider2D col) {
+		GameController67 controller = FindObjectOfType<GameController67> ();
+		if (col.gameObject.GetComponent<Text> () != null && j < controller.txtBox.Length) {
+			controller.txtBox [j].GetComponent<Text> ().text = col.gameObject.GetComponent<Text> ().text;
+			j++;
+			GameController67.scoreincrease = true;
+		}
+	}
+}
