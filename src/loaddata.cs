@@ -43,7 +43,7 @@ public class loaddata : MonoBehaviour {
 		}
 		//if Textmesh is hide then.
 		else if(!display){
-			GetComponent<Renderer>().enabled=true;
+			GetComponent<Renderer>().enabled=false;
 		}
 	}
 
