@@ -31,7 +31,7 @@ namespace UnityEngine
 
 		public static T FindObjectOfType<T>() where T : Object
 		{
-			return Host.objects.Where(o => o.activeSelf).SelectMany(o => o.components).OfType<T>().FirstOrDefault();
+			return Host.Live().OfType<T>().FirstOrDefault();
 		}
 
 		// As in Unity, a destroyed object equals null.
@@ -312,7 +312,7 @@ namespace UnityEngine
 			}
 		}
 
-		static List<Component> Live() => objects.Where(o => o.activeSelf).SelectMany(o => o.components).ToList();
+		internal static List<Component> Live() => objects.Where(o => o.activeSelf).SelectMany(o => o.components).ToList();
 
 		// Calls a message by name, whatever its access; a component without it is skipped.
 		internal static object Call(Component component, string methodName, object value)
