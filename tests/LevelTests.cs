@@ -63,6 +63,10 @@ public class LevelTests : HostTest
 	public void WrongWordShowsWrongAndKeepsTheScore(int level, string word, bool ad)
 	{
 		Program game = Play(level, word);
+		for (int frame = 0; frame < 5; frame++)
+		{
+			Host.Frame(0.02f);
+		}
 
 		Assert.True(game.wrong.activeSelf);
 		Assert.False(game.right.activeSelf);
@@ -70,7 +74,7 @@ public class LevelTests : HostTest
 		Assert.Equal(0, Time.timeScale);
 		Assert.Equal(0, ScoreManagerKeeper.score);
 		Assert.Equal(0, PlayerPrefs.GetFloat("highscore"));
-		Assert.Equal(ad, output.ToString().Contains("Interstitial ad shown"));
+		Assert.Equal(ad ? 1 : 0, output.ToString().Split("Interstitial ad shown").Length - 1);
 	}
 
 	[Theory]
