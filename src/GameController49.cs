@@ -64,6 +64,7 @@ public class GameController49 : MonoBehaviour
             wrong.SetActive(true);
             Time.timeScale = 0f;
             tank.SetActive(false);
+            scoreincrease = false;
         }
     }
 

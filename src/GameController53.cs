@@ -66,6 +66,7 @@ public class GameController53 : MonoBehaviour
 			wrong.SetActive(true);
 			Time.timeScale=0f;
 			tank.SetActive(false);
+			scoreincrease=false;
 		}
 
 

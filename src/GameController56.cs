@@ -62,6 +62,7 @@ public class GameController56 : MonoBehaviour
 			wrong.SetActive(true);
 			Time.timeScale=0f;
 			tank.SetActive(false);
+			scoreincrease=false;
 		}
 
 

@@ -66,6 +66,7 @@ public class GameController58 : MonoBehaviour
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
         }
     }
 

@@ -67,6 +67,7 @@ public class GameController59 : MonoBehaviour
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
         }
     }
 

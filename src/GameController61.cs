@@ -68,6 +68,7 @@ public class GameController61 : MonoBehaviour
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
         }
     }
 

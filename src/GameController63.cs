@@ -67,6 +67,7 @@ public class GameController63 : MonoBehaviour
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
         }
     }
 

@@ -54,6 +54,7 @@ public class GameController67 : MonoBehaviour
 			wrong.SetActive (true);
 			Time.timeScale = 0f;
 			tank.SetActive(false);
+			scoreincrease = false;
 
 		}
 		}

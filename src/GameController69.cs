@@ -55,6 +55,7 @@ public class GameController69 : MonoBehaviour
 			wrong.SetActive (true);
 			Time.timeScale = 0f;
 			tank.SetActive(false);
+			scoreincrease = false;
 		}
 		}
 

@@ -53,6 +53,7 @@ public class GameController71 : MonoBehaviour
 			wrong.SetActive (true);
 			Time.timeScale = 0f;
 			tank.SetActive(false);
+			scoreincrease = false;
 
 		}
 		}

@@ -55,6 +55,7 @@ public class GameController72 : MonoBehaviour
 			wrong.SetActive (true);
 			Time.timeScale = 0f;
 			tank.SetActive(false);
+			scoreincrease = false;
 		}
 		}
 

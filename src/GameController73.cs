@@ -56,6 +56,7 @@ public class GameController73 : MonoBehaviour
 			wrong.SetActive (true);
 			Time.timeScale = 0f;
 			tank.SetActive(false);
+			scoreincrease = false;
 		}
 		}
 

@@ -58,6 +58,7 @@ public class GameController80 : MonoBehaviour {
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
         }
     }
     public void restart()

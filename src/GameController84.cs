@@ -65,6 +65,7 @@ public class GameController84 : MonoBehaviour
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
         }
     }
 

@@ -64,6 +64,7 @@ public class GameController90 : MonoBehaviour
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
         }
 
     }

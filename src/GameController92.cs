@@ -63,6 +63,7 @@ public class GameController92 : MonoBehaviour
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
         }
 
     }

@@ -62,6 +62,7 @@ public class GameController94 : MonoBehaviour
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
         }
 
     }

@@ -78,6 +78,7 @@ public class GameController97 : MonoBehaviour {
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
 
         }
     }

@@ -77,6 +77,7 @@ public class GameController98 : MonoBehaviour {
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
 
         }
     }

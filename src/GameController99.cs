@@ -75,6 +75,7 @@ public class GameController99 : MonoBehaviour {
             wrong.SetActive(true);
             Time.timeScale = 0;
             tank.SetActive(false);
+            scoreincrease = false;
 
         }
     }
