@@ -27,7 +27,7 @@ public class Done_PlayerController : MonoBehaviour
 			return;
 		}
 		var touch = Input.touches[0];
-		var pos = (Vector3) touch.position;
+		var pos = touch.position;
 		if(touch.phase==TouchPhase.Began){
 				// Touch x maps onto 10.7 world units across the screen width. On a 1070-pixel
 				// screen, 100 pixels is 1 unit.

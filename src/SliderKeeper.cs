@@ -50,7 +50,7 @@ public class SliderKeeper : MonoBehaviour {
         if (Application.platform == RuntimePlatform.Android && Input.touchCount > 0)
         {
             var touch = Input.touches[0];
-            var pos = (Vector3)touch.position;
+            var pos = touch.position;
             if (touch.phase == TouchPhase.Began)
             {
                 startX = (ScreenDeltaSize / Screen.width) * pos.x;
