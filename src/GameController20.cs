@@ -51,8 +51,7 @@ public class GameController20 : MonoBehaviour
             right.SetActive(true);
             Time.timeScale = 0;
             scoreincrease = false;
-            Advertisements advertisements = Advertisements.Instance;
-            advertisements.ShowInterstitial(null);
+            Advertisements.Instance.ShowInterstitial(null);
         }
             
         else
